@@ -1,0 +1,20 @@
+namespace BrineRia.Model.Lotto.Extensions
+{
+    public static class BetExtensions
+    {
+        public static string StatusToString(this Bet Source)
+        {
+            const bool optionSelected = true;
+            var statuses = Enumerations.GetBetItemStatus(optionSelected);
+            return statuses.ContainsKey(Source.Status.ToString()) ? statuses[Source.Status.ToString()] : "Indefinido";
+        }
+
+        public static string AdditionalInfoToString(this Bet Source)
+        {
+            var additionalsInfos = Enumerations.GetLotteryBetAdditionalInfos();
+            return additionalsInfos.ContainsKey(Source.AdditionalInfoId.ToString())
+                ? additionalsInfos[Source.AdditionalInfoId.ToString()]
+                : "Indefinido";
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BrineRia.Core
+{
+    public struct TabularData
+    {
+        public int id;
+
+        public string[] cell;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Linq;
+using BrineRia.Model;
+
+namespace BrineRia.Core.Services.Accounting
+{
+    public interface IMachineDetailService
+    {
+        IQueryable<MachineDetail> GetMachineDetails();
+        MachineDetail GetMachineDetail(int id);
+        bool AddMachineDetail(MachineDetail machineDetailToEdit);
+        bool UpdateMachineDetail(MachineDetail machineDetailToEdit);
+        bool DeleteMachineDetail(int id);
+    }
+}

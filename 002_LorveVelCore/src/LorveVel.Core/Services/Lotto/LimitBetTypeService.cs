@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using BrineRia.Model;
+using BrineRia.Model.Lotto;
+
+namespace BrineRia.Core.Services.Lotto
+{
+    public interface ILimitBetTypeService
+    {
+        LimitBetTypeProfile GetLimitBetTypeProfile(int Id);
+        IEnumerable<LimitBetTypeProfile> GetLimitBetTypeProfiles(int PageIndex, int PageSize, string SortColumnName, string SortColumnOrder, string SearchText, out int RecordsFound);
+        void AddLimitBetTypeProfile(LimitBetTypeProfile ValuePaymentProfileToAdd);
+        void UpdateProfileDetails(int ValuePaymentProfileId, IEnumerable<LimitBetTypeProfileDetailDTO> Details);
+        bool DeleteLimitBetTypeProfile(int Id);
+    }
+}
