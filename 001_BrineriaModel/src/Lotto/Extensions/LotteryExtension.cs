@@ -52,10 +52,10 @@ namespace BrineRia.Model.Lotto.Extensions
         {
             var now = DateTime.Now.TimeOfDay;
             var today = DateTime.Now.TimeOfDay;
-            var fallback = today - new TimeSpan(10);
+            var fallback = now - new TimeSpan(10);
             var closeTime = DateTime.Now.DayOfWeek switch
             {
-                DayOfWeek.Sunday => Source.CloseTimeSun,
+                DayOfWeek.Sunday => Source.CloseTimeSun ?? fallback,
                 DayOfWeek.Monday => Source.CloseTimeMon ?? fallback,
                 DayOfWeek.Tuesday => Source.CloseTimeTue ?? fallback,
                 DayOfWeek.Wednesday => Source.CloseTimeWed ?? fallback,
