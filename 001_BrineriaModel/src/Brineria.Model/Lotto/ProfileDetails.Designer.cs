@@ -284,20 +284,20 @@ namespace BrineRia.Model
     
         [EdmScalarPropertyAttribute()]
         [DataMemberAttribute()]
-        public Nullable<decimal> TWinAmountAlter
+        public Nullable<decimal> TWinAlterAmount
         {
             get
             {
-                return _TWinAmountAlter;
+                return _TWinAlterAmount;
             }
             set
             {
-                ReportPropertyChanging("TWinAmountAlter");
-                _TWinAmountAlter = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("TWinAmountAlter");
+                ReportPropertyChanging("TWinAlterAmount");
+                _TWinAlterAmount = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TWinAlterAmount");
             }
         }
-        private Nullable<decimal> _TWinAmountAlter;
+        private Nullable<decimal> _TWinAlterAmount;
     
         [EdmScalarPropertyAttribute()]
         [DataMemberAttribute()]
