@@ -6,6 +6,7 @@ namespace BrineRia.Core.Services.Recharge
         StoringCenter = 2,
         SportBook = 3,
         Terminal = 4,
-        User = 5
+        User = 5,
+        BanSportBookGroup = 6
     }
 }

@@ -1,0 +1,8 @@
+using BrineRia.Model.Tracking;
+
+namespace BrineRia.Model
+{
+    public partial class RechargeCommissionProfile : ITrackable
+    {
+    }
+}
