@@ -83,8 +83,7 @@ namespace BrineRia.Core.Services.Lotto
 
         private List<Result> ResultsOf(DateTime day)
         {
-            var nextDay = day.AddDays(1);
-            return entities.CreateObjectSet<Result>().Where(r => r.Date >= day && r.Date < nextDay).ToList();
+            return new ResultService(entities).GetResults(day).ToList();
         }
 
         private static decimal? PrizeOf(ValuePaymentProfile profile, BetDetail play, string[] numbers, string[] prizes)
