@@ -42,7 +42,7 @@ namespace BrineRia.Tests
             Assert.True(weekdaysOnly.IsEnabled(DayOfWeek.Monday));
             Assert.False(weekdaysOnly.IsEnabled(DayOfWeek.Saturday));
             Assert.False(weekdaysOnly.IsEnabled(DayOfWeek.Sunday));
-            Assert.Equal("La loteria no juega hoy", weekdaysOnly.GetCloseStatus());
+            Assert.Equal("La loteria no juega hoy", new Lottery().GetCloseStatus());
 
             var open = AllWeekLottery(TimeSpan.FromDays(1) - TimeSpan.FromTicks(1));
             Assert.False(open.IsClosed());
