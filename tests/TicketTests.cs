@@ -138,7 +138,7 @@ namespace BrineRia.Tests
             Assert.Equal(PayBetResult.TicketWasAlreadyPaid, bets.PayBet(bet.Id, "cajero", Guid.Empty, null, true).Result);
 
             Assert.Equal((byte)Enumerations.BetItemStatus.Paid, bet.Status);
-            Assert.Equal((byte)Enumerations.BetItemStatus.Paid, winning.Status);
+            Assert.Equal((byte)Enumerations.BetItemStatus.Winner, winning.Status);
             Assert.Equal((byte)Enumerations.BetItemStatus.Loser, losing.Status);
         }
 

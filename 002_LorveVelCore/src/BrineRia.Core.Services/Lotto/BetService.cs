@@ -134,10 +134,6 @@ namespace BrineRia.Core.Services.Lotto
             if (result == PayBetResult.Success)
             {
                 bet.Status = (byte)Enumerations.BetItemStatus.Paid;
-                foreach (var play in bet.BetDetails.Where(d => d.Status == (byte)Enumerations.BetItemStatus.Winner))
-                {
-                    play.Status = (byte)Enumerations.BetItemStatus.Paid;
-                }
                 bet.StampModification(CurrentUserName);
                 entities.SaveChanges();
             }
