@@ -175,7 +175,9 @@ namespace BrineRia.Tests
             Ticket(today.AddDays(-3), Enumerations.BetItemStatus.Pending, Play(nacional, quiniela, "12"), Play(leidsa, quiniela, "12"));
             var offline = Ticket(today.AddDays(-3), Enumerations.BetItemStatus.Pending, Play(nacional, quiniela, "34"));
             offline.IsOffLine = true;
-            Ticket(today.AddDays(-1), Enumerations.BetItemStatus.Pending, Play(nacional, quiniela, "12"));
+            var voided = Play(new Lottery { Name = "Real" }, quiniela, "12");
+            Ticket(today.AddDays(-1), Enumerations.BetItemStatus.Pending, Play(nacional, quiniela, "12"), voided);
+            voided.Status = (byte)Enumerations.BetItemStatus.Deleted;
             Ticket(today, Enumerations.BetItemStatus.Pending, Play(nacional, quiniela, "12"));
             RecordResult(nacional, today.AddDays(-3), "12 34 56");
 

@@ -67,7 +67,8 @@ namespace BrineRia.Core.Services.Lotto
                     OfflineTicketsToScrute = bets.Count(b => b.IsOffLine),
                     ResultsForDay = results.Count,
                     Results = results,
-                    MissingLotteries = string.Join(", ", bets.SelectMany(b => b.BetDetails).Select(d => d.Lottery).Distinct()
+                    MissingLotteries = string.Join(", ", bets.SelectMany(b => b.BetDetails)
+                        .Where(d => d.Status != (byte)Enumerations.BetItemStatus.Deleted).Select(d => d.Lottery).Distinct()
                         .Where(l => !results.Any(r => r.Lottery == l)).Select(l => l.Name))
                 };
             }).ToList();
