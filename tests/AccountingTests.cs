@@ -94,6 +94,7 @@ namespace BrineRia.Tests
             Assert.True(aggregates.AddAggregateExpense(new AggregateExpense { Date = today, SportBook = south }));
 
             Assert.True(aggregates.UpdateAggregateExpense(new AggregateExpense { Id = morning.Id, Date = today.AddDays(-1), SportBook = south }));
+            Assert.False(aggregates.UpdateAggregateExpense(new AggregateExpense { Id = morning.Id, Date = today, SportBook = south }));
             Assert.Same(morning, aggregates.GetAggregateExpense(today.AddDays(-1), south.Id));
             Assert.False(aggregates.UpdateAggregateExpense(new AggregateExpense { Id = 99, Date = today, SportBook = north }));
         }

@@ -123,7 +123,10 @@ namespace BrineRia.Tests
             Assert.True(service.AddResult(new Result { Lottery = lottery, Date = today, Numbers = "12 34 56" }));
 
             Assert.False(service.AddResult(new Result { Lottery = lottery, Date = today.AddHours(21), Numbers = "01 02 03" }));
-            Assert.True(service.AddResult(new Result { Lottery = Stored(NewLottery("Leidsa")), Date = today, Numbers = "01 02 03" }));
+            var leidsa = new Result { Lottery = Stored(NewLottery("Leidsa")), Date = today, Numbers = "01 02 03" };
+            Assert.True(service.AddResult(leidsa));
+            Assert.False(service.UpdateResult(new Result { Id = leidsa.Id, Lottery = lottery, Date = today.AddHours(5), Numbers = "01 02 03" }));
+            Assert.True(service.UpdateResult(new Result { Id = leidsa.Id, Lottery = leidsa.Lottery, Date = today, Numbers = "04 05 06" }));
             Assert.True(service.AddResult(new Result { Lottery = lottery, Date = today.AddDays(1), Numbers = "01 02 03" }));
             Assert.Equal(3, service.GetResults().Count());
         }

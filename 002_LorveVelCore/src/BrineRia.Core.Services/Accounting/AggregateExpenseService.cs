@@ -46,7 +46,8 @@ namespace BrineRia.Core.Services.Accounting
         public bool UpdateAggregateExpense(AggregateExpense expenseToEdit)
         {
             var aggregate = GetAggregateExpense(expenseToEdit.Id);
-            if (aggregate == null) return false;
+            var holder = GetAggregateExpense(expenseToEdit.Date, expenseToEdit.SportBook.Id);
+            if (aggregate == null || holder != null && holder.Id != expenseToEdit.Id) return false;
             aggregate.Date = expenseToEdit.Date;
             aggregate.SportBook = expenseToEdit.SportBook;
             entities.SaveChanges();

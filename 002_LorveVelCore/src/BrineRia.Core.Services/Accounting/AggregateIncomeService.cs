@@ -46,7 +46,8 @@ namespace BrineRia.Core.Services.Accounting
         public bool UpdateAggregateIncome(AggregateIncome incomeToEdit)
         {
             var aggregate = GetAggregateIncome(incomeToEdit.Id);
-            if (aggregate == null) return false;
+            var holder = GetAggregateIncome(incomeToEdit.Date, incomeToEdit.SportBook.Id);
+            if (aggregate == null || holder != null && holder.Id != incomeToEdit.Id) return false;
             aggregate.Date = incomeToEdit.Date;
             aggregate.SportBook = incomeToEdit.SportBook;
             entities.SaveChanges();

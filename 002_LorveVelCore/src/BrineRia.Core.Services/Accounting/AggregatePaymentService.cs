@@ -46,7 +46,8 @@ namespace BrineRia.Core.Services.Accounting
         public bool UpdateAggregatePayment(AggregatePayment paymentToEdit)
         {
             var aggregate = GetAggregatePayment(paymentToEdit.Id);
-            if (aggregate == null) return false;
+            var holder = GetAggregatePayment(paymentToEdit.Date, paymentToEdit.SportBook.Id);
+            if (aggregate == null || holder != null && holder.Id != paymentToEdit.Id) return false;
             aggregate.Date = paymentToEdit.Date;
             aggregate.SportBook = paymentToEdit.SportBook;
             entities.SaveChanges();

@@ -51,7 +51,8 @@ namespace BrineRia.Core.Services.Lotto
         public bool UpdateResult(Result resultToEdit)
         {
             var result = GetResult(resultToEdit.Id);
-            if (result == null || !EntityRules.IsValid(resultToEdit)) return false;
+            if (result == null || !EntityRules.IsValid(resultToEdit)
+                || GetResults(resultToEdit.Date).Any(r => r.Lottery.Id == resultToEdit.Lottery.Id && r.Id != resultToEdit.Id)) return false;
             result.Date = resultToEdit.Date;
             result.Numbers = resultToEdit.Numbers;
             result.Lottery = resultToEdit.Lottery;
