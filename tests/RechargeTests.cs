@@ -75,6 +75,7 @@ namespace BrineRia.Tests
             Assert.True(accounts.TransferStoringCenterBalanceToSportBook(10, 100, Claro, 50) > 0);
             Assert.True(accounts.TransferStoringCenterBalanceToBanSportBookGroup(10, 5, Claro, 300) > 0);
             Assert.Equal(0, accounts.TransferStoringCenterBalanceToSportBook(10, 100, Claro, 51));
+            Assert.Equal(0, accounts.TransferStoringCenterBalanceToSportBook(10, 100, Claro, -40));
             Assert.Equal(0, accounts.TransferStoringCenterBalanceToSportBook(10, 100, RechargeProducts.Viva, 1));
             Assert.Equal(0, accounts.TransferParthershipBalanceToStoringCenter(2, 10, Claro, 1));
 
@@ -145,8 +146,7 @@ namespace BrineRia.Tests
             Assert.Equal(2, found);
             Assert.Equal("8095551234", service.GetRecharges(1, 10, "Phone", "asc", "809", 0, 1, out found).Single().Phone);
             Assert.Equal("8095551111", service.GetRecharges(1, 10, "Phone", "asc", null, 1, 1, out found).Single().Phone);
-            Assert.Empty(service.GetRecharges(1, 10, "Phone", "asc", null, 0, 0, out found));
-            Assert.Equal(0, found);
+            Assert.Equal(new[] { "8095551234", "8095552222", "8295550000" }, service.GetRecharges(1, 10, "Phone", "asc", null, 0, 0, out found).Select(r => r.Phone));
         }
 
         [Fact]
@@ -181,23 +181,23 @@ namespace BrineRia.Tests
             service.AddRechargeBanSportBookGroup(group);
             service.AddRechargeBanSportBookGroup(new RechargeBanSportBookGroup { Name = "Oeste", StoringCenterId = 20 });
 
-            var changed = new RechargeBanSportBookGroup { Id = group.Id, Name = "Este 2", ModifiedBy = "luis" };
+            var changed = new RechargeBanSportBookGroup { Id = group.Id, Name = "Este 2", StoringCenterId = 30, ModifiedBy = "luis" };
             changed.RechargeBanSportBookGroupItems.Add(new RechargeBanSportBookGroupItem { SportBookId = 102 });
             service.UpdateRechargeBanSportBookGroup(changed);
 
-            var stored = service.GetBanSportBookGroupByStoringCenterId(10).Single();
+            var stored = service.GetBanSportBookGroupByStoringCenterId(30).Single();
             Assert.Equal(new object[] { "Este 2", (byte)1, "ana", "luis" }, new object[] { stored.Name, stored.Status, stored.CreatedBy, stored.ModifiedBy });
             Assert.NotEqual(default(DateTime), stored.CreationDate);
-            Assert.Equal(new[] { 102 }, service.GetBanSportBookGroupItemsByStoringCenterId(10).Select(i => i.SportBookId));
+            Assert.Equal(new[] { 102 }, service.GetBanSportBookGroupItemsByStoringCenterId(30).Select(i => i.SportBookId));
             Assert.Single(entities.CreateObjectSet<RechargeBanSportBookGroupItem>());
             int found;
             Assert.Equal("Oeste", service.GetRechargeBanSportBookGroups(1, 10, "Name", "asc", "st", out found).Last().Name);
-            Assert.Equal(new[] { 10, 20 }, service.GetStoringCenterIds().OrderBy(id => id));
+            Assert.Equal(new[] { 20, 30 }, service.GetStoringCenterIds().OrderBy(id => id));
 
             Assert.True(service.DeleteRechargeBanSportBookGroup(group.Id, "marta"));
             Assert.False(service.DeleteRechargeBanSportBookGroup(99, "marta"));
             Assert.Equal("marta", service.GetRechargeBanSportBookGroup(group.Id).ModifiedBy);
-            Assert.Empty(service.GetBanSportBookGroupByStoringCenterId(10));
+            Assert.Empty(service.GetBanSportBookGroupByStoringCenterId(30));
             Assert.Equal(new[] { 20 }, service.GetStoringCenterIds());
         }
 

@@ -126,7 +126,7 @@ namespace BrineRia.Core.Services.Recharge
         private int Transfer(RechargeAccountTypes sourceType, int sourceId, RechargeAccountTypes receiverType, int receiverId, RechargeProducts product, decimal amount)
         {
             var source = FindAccount(sourceType, sourceId, product);
-            if (source == null || source.Balance < amount) return 0;
+            if (source == null || amount <= 0 || source.Balance < amount) return 0;
             var receiver = FindAccount(receiverType, receiverId, product) ?? OpenAccount(receiverType, receiverId, product, source.Id);
             source.Balance -= amount;
             receiver.Balance += amount;

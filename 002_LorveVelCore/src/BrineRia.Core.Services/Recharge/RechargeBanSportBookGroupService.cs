@@ -59,6 +59,7 @@ namespace BrineRia.Core.Services.Recharge
             var stored = GetRechargeBanSportBookGroup(group.Id);
             if (stored == null) return;
             stored.Name = group.Name;
+            stored.StoringCenterId = group.StoringCenterId;
             var newItems = group.RechargeBanSportBookGroupItems.ToList();
             var items = entities.CreateObjectSet<RechargeBanSportBookGroupItem>();
             foreach (var item in stored.RechargeBanSportBookGroupItems.ToList())

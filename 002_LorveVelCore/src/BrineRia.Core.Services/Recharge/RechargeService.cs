@@ -25,8 +25,8 @@ namespace BrineRia.Core.Services.Recharge
         {
             var day = DateTime.Today.AddDays(-DayOrdinal);
             var nextDay = day.AddDays(1);
-            var recharges = entities.CreateObjectSet<Model.Recharge>().Where(r => RechargeAccountId != 0
-                && r.RechargeAccountId == RechargeAccountId && r.Status != (byte)Enumerations.BaseStatus.Deleted
+            var recharges = entities.CreateObjectSet<Model.Recharge>().Where(r => (RechargeAccountId == 0
+                || r.RechargeAccountId == RechargeAccountId) && r.Status != (byte)Enumerations.BaseStatus.Deleted
                 && r.Date >= day && r.Date < nextDay);
             if (!string.IsNullOrEmpty(SearchText)) recharges = recharges.Where(r => r.Phone.Contains(SearchText));
             return recharges.SortAndPage(PageIndex, PageSize, SortColumnName, SortColumnOrder, out RecordsFound);
