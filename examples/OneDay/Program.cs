@@ -70,7 +70,7 @@ namespace BrineRia.Example
         {
             var bet = new Bet
             {
-                Date = DateTime.Now, DateDrawing = DateTime.Today, TotalAmount = amount, Status = (byte)Enumerations.BetItemStatus.Pending,
+                Date = DateTime.Today, Time = DateTime.Now.TimeOfDay, DateDrawing = DateTime.Today, TotalAmount = amount, Status = (byte)Enumerations.BetItemStatus.Pending,
                 Terminal = terminal, SportBook = terminal.SportBook, StoringCenter = terminal.StoringCenter, CreatedBy = "terminal", ModifiedBy = "terminal"
             };
             bet.BetDetails.Add(new BetDetail { Lottery = lottery, BetType = betType, Numbers = numbers, Amount = amount, Status = bet.Status });
