@@ -21,7 +21,7 @@ namespace BrineRia.Core.Services.Lotto
             var complete = true;
             foreach (var bet in PendingBetsOf(day))
             {
-                var plays = bet.BetDetails.Where(d => d.Status != (byte)Enumerations.BetItemStatus.Deleted).ToList();
+                var plays = CountedPlays(bet).ToList();
                 if (plays.Any(d => !results.Any(r => r.Lottery == d.Lottery)))
                 {
                     complete = false;
@@ -67,8 +67,7 @@ namespace BrineRia.Core.Services.Lotto
                     OfflineTicketsToScrute = bets.Count(b => b.IsOffLine),
                     ResultsForDay = results.Count,
                     Results = results,
-                    MissingLotteries = string.Join(", ", bets.SelectMany(b => b.BetDetails)
-                        .Where(d => d.Status != (byte)Enumerations.BetItemStatus.Deleted).Select(d => d.Lottery).Distinct()
+                    MissingLotteries = string.Join(", ", bets.SelectMany(CountedPlays).Select(d => d.Lottery).Distinct()
                         .Where(l => !results.Any(r => r.Lottery == l)).Select(l => l.Name))
                 };
             }).ToList();
@@ -80,6 +79,11 @@ namespace BrineRia.Core.Services.Lotto
             return entities.CreateObjectSet<Bet>()
                 .Where(b => b.Status == (byte)Enumerations.BetItemStatus.Pending && b.DateDrawing >= day && b.DateDrawing < nextDay)
                 .ToList();
+        }
+
+        private static IEnumerable<BetDetail> CountedPlays(Bet bet)
+        {
+            return bet.BetDetails.Where(d => d.Status != (byte)Enumerations.BetItemStatus.Deleted);
         }
 
         private List<Result> ResultsOf(DateTime day)
