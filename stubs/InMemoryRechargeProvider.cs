@@ -39,6 +39,15 @@ namespace BrineRia.Stubs
             return true;
         }
 
+        public bool GiveBack(string userName, string password, RechargeProducts product, decimal amount)
+        {
+            var account = Find(userName, password);
+            RechargeBalance balance;
+            if (account == null || !account.Balances.TryGetValue(product, out balance)) return false;
+            balance.Amount += amount;
+            return true;
+        }
+
         public bool VoidRecharge(string userName, string password, string reference)
         {
             var account = Find(userName, password);

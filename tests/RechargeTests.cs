@@ -1,4 +1,5 @@
 using System;
+using System.Data.Objects;
 using System.Linq;
 using BrineRia.Core.Services.Recharge;
 using BrineRia.Model;
@@ -63,6 +64,31 @@ namespace BrineRia.Tests
             var account = accounts.GetPartnershipAccounts(7).Single();
             Assert.Equal(new object[] { (byte)Claro, 500m, (byte)RechargeAccountTypes.Partnership }, new object[] { account.Product, account.Balance, account.Type });
             Assert.Equal(new[] { 500m, 500m }, provider.GetBalances("red", "secret").OrderBy(b => b.Product).Select(b => b.Amount));
+
+            var unsaved = new RechargeAccountService(new StoreThatCannotSave(entities), provider);
+            Assert.Throws<InvalidOperationException>(() => unsaved.ApplyBalances(7, new[] { Balance(Claro, 100) }, "red", "secret"));
+            Assert.Equal(500m, account.Balance);
+            Assert.Equal(500m, provider.GetBalances("red", "secret").Single(b => b.Product == Claro).Amount);
+        }
+
+        private class StoreThatCannotSave : ILottoEntities
+        {
+            private readonly ILottoEntities entities;
+
+            public StoreThatCannotSave(ILottoEntities entities)
+            {
+                this.entities = entities;
+            }
+
+            public IObjectSet<TEntity> CreateObjectSet<TEntity>() where TEntity : class
+            {
+                return entities.CreateObjectSet<TEntity>();
+            }
+
+            public int SaveChanges()
+            {
+                throw new InvalidOperationException("The database cannot be reached");
+            }
         }
 
         [Fact]

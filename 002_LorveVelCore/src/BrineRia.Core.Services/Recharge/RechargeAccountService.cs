@@ -98,14 +98,28 @@ namespace BrineRia.Core.Services.Recharge
 
         public void ApplyBalances(int partnershipId, IEnumerable<RechargeBalance> rechargeBalances, string userName, string password)
         {
+            var taken = new List<KeyValuePair<RechargeAccount, RechargeBalance>>();
             foreach (var balance in rechargeBalances)
             {
                 if (!provider.Take(userName, password, balance.Product, balance.Amount)) continue;
                 var account = FindAccount(RechargeAccountTypes.Partnership, partnershipId, balance.Product)
                     ?? OpenAccount(RechargeAccountTypes.Partnership, partnershipId, balance.Product, null);
                 account.Balance += balance.Amount;
+                taken.Add(new KeyValuePair<RechargeAccount, RechargeBalance>(account, balance));
             }
-            entities.SaveChanges();
+            try
+            {
+                entities.SaveChanges();
+            }
+            catch
+            {
+                foreach (var pair in taken)
+                {
+                    pair.Key.Balance -= pair.Value.Amount;
+                    provider.GiveBack(userName, password, pair.Value.Product, pair.Value.Amount);
+                }
+                throw;
+            }
         }
 
         public int TransferParthershipBalanceToStoringCenter(int partnershipId, int storingCenterId, RechargeProducts product, decimal balance)

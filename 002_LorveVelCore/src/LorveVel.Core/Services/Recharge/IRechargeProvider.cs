@@ -6,6 +6,7 @@ namespace BrineRia.Core.Services.Recharge
     {
         IEnumerable<RechargeBalance> GetBalances(string userName, string password);
         bool Take(string userName, string password, RechargeProducts product, decimal amount);
+        bool GiveBack(string userName, string password, RechargeProducts product, decimal amount);
         bool VoidRecharge(string userName, string password, string reference);
     }
 }
