@@ -7,7 +7,7 @@ namespace BrineRia.Core.Services.Accounting
     {
         IQueryable<MachineDetail> GetMachineDetails();
         MachineDetail GetMachineDetail(int id);
-        bool AddMachineDetail(MachineDetail machineDetailToEdit);
+        bool AddMachineDetail(MachineDetail machineDetailToAdd);
         bool UpdateMachineDetail(MachineDetail machineDetailToEdit);
         bool DeleteMachineDetail(int id);
     }

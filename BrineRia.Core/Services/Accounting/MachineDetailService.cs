@@ -22,10 +22,10 @@ namespace BrineRia.Core.Services.Accounting
             return entities.CreateObjectSet<MachineDetail>().FirstOrDefault(d => d.Id == id);
         }
 
-        public bool AddMachineDetail(MachineDetail machineDetailToEdit)
+        public bool AddMachineDetail(MachineDetail machineDetailToAdd)
         {
-            if (!EntityRules.IsValid(machineDetailToEdit)) return false;
-            entities.CreateObjectSet<MachineDetail>().AddObject(machineDetailToEdit);
+            if (!EntityRules.IsValid(machineDetailToAdd)) return false;
+            entities.CreateObjectSet<MachineDetail>().AddObject(machineDetailToAdd);
             entities.SaveChanges();
             return true;
         }

@@ -8,7 +8,7 @@ namespace BrineRia.Core.Services.Lotto
     {
         IQueryable<IncompatibleBet> GetIncompatibleBetTypes();
         IQueryable<IncompatibleBet> GetIncompatibleBetTypes(int betTypeId);
-        IncompatibleBet GetIncompatibleBetType(int betTypeId);
+        IncompatibleBet GetIncompatibleBetType(int id);
         bool UpdateBetCompatibilities(int betTypeId, List<int> imcompatibleBetTypesIds);
         bool AddIncompatibleBetType(int associatedBetTypeId, int baseBetTypeId);
         bool VerifyIncompatibleBetType(int baseBetTypeId, int associateBetTypeId);

@@ -8,8 +8,8 @@ namespace BrineRia.Core.Services.Lotto
     {
         LimitBetTypeProfile GetLimitBetTypeProfile(int Id);
         IEnumerable<LimitBetTypeProfile> GetLimitBetTypeProfiles(int PageIndex, int PageSize, string SortColumnName, string SortColumnOrder, string SearchText, out int RecordsFound);
-        void AddLimitBetTypeProfile(LimitBetTypeProfile ValuePaymentProfileToAdd);
-        void UpdateProfileDetails(int ValuePaymentProfileId, IEnumerable<LimitBetTypeProfileDetailDTO> Details);
+        void AddLimitBetTypeProfile(LimitBetTypeProfile LimitBetTypeProfileToAdd);
+        void UpdateProfileDetails(int LimitBetTypeProfileId, IEnumerable<LimitBetTypeProfileDetailDTO> Details);
         bool DeleteLimitBetTypeProfile(int Id);
     }
 }

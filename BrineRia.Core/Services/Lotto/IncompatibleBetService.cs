@@ -24,9 +24,9 @@ namespace BrineRia.Core.Services.Lotto
             return GetIncompatibleBetTypes().AsEnumerable().Where(i => i.IsRelatedTo(betTypeId)).AsQueryable();
         }
 
-        public IncompatibleBet GetIncompatibleBetType(int betTypeId)
+        public IncompatibleBet GetIncompatibleBetType(int id)
         {
-            return entities.CreateObjectSet<IncompatibleBet>().SingleOrDefault(i => i.Id == betTypeId);
+            return entities.CreateObjectSet<IncompatibleBet>().SingleOrDefault(i => i.Id == id);
         }
 
         public bool UpdateBetCompatibilities(int betTypeId, List<int> imcompatibleBetTypesIds)
