@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 [assembly: EdmSchemaAttribute()]
 namespace BrineRia.Model
 {
-    #region 实体
+    #region Entities
 
     [EdmEntityTypeAttribute(NamespaceName="LottoModel", Name="Terminal")]
     [DataContractAttribute(IsReference=true)]
@@ -17,20 +17,20 @@ namespace BrineRia.Model
     public class Terminal : EntityObject
     {
         /// <summary>
-        /// 创建新的终端对象
+        /// Create a new Terminal object.
         /// </summary>
-        /// <param name="id">Id 属性的初始值。</param>
-        /// <param name="partnershipId">PartnershipId 属性的初始值。</param>
-        /// <param name="mac">Mac 属性的初始值。</param>
-        /// <param name="serial">Serial 属性的初始值。</param>
-        /// <param name="status">Status 属性的初始值。</param>
-        /// <param name="terminalId">TerminalId 属性的初始值。</param>
-        /// <param name="terminalMakerId">TerminalMakerId 属性的初始值。</param>
-        /// <param name="terminalModelId">TerminalModelId 属性的初始值。</param>
-        /// <param name="maximum">Maximum 属性的初始值。</param>
-        /// <param name="showReceiptLogo">ShowReceiptLogo 属性的初始值。</param>
-        /// <param name="useDetailedReport">UseDetailedReport 属性的初始值。</param>
-        /// <param name="isIndependent">IsIndependent 属性的初始值。</param>
+        /// <param name="id">Initial value of the Id property.</param>
+        /// <param name="partnershipId">Initial value of the PartnershipId property.</param>
+        /// <param name="mac">Initial value of the Mac property.</param>
+        /// <param name="serial">Initial value of the Serial property.</param>
+        /// <param name="status">Initial value of the Status property.</param>
+        /// <param name="terminalId">Initial value of the TerminalId property.</param>
+        /// <param name="terminalMakerId">Initial value of the TerminalMakerId property.</param>
+        /// <param name="terminalModelId">Initial value of the TerminalModelId property.</param>
+        /// <param name="maximum">Initial value of the Maximum property.</param>
+        /// <param name="showReceiptLogo">Initial value of the ShowReceiptLogo property.</param>
+        /// <param name="useDetailedReport">Initial value of the UseDetailedReport property.</param>
+        /// <param name="isIndependent">Initial value of the IsIndependent property.</param>
         public static Terminal CreateTerminal(int id, int partnershipId, string mac, string serial, byte status, int terminalId, int terminalMakerId, int terminalModelId, decimal maximum, bool showReceiptLogo, bool useDetailedReport, bool isIndependent)
         {
             Terminal terminal = new Terminal();
@@ -48,7 +48,7 @@ namespace BrineRia.Model
             terminal.IsIndependent = isIndependent;
             return terminal;
         }
-        #region 基元属性
+        #region Primitive Properties
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [DataMemberAttribute()]
@@ -357,7 +357,7 @@ namespace BrineRia.Model
         private bool _IsIndependent;
     
         #endregion
-        #region 导航属性
+        #region Navigation Properties
     
         [EdmRelationshipNavigationPropertyAttribute("LottoModel", "FKBanTerminals_SportBooksId", "SportBook")]
         [XmlIgnore]
