@@ -11,13 +11,13 @@ namespace BrineRia.Model
 	{
 		public static IEnumerable<ErrorInfo> GetErrors(object instance)
 		{
-			var metadataClassName = instance.GetType()
+			var metadataAttribute = instance.GetType()
 			.GetCustomAttributes(typeof(MetadataTypeAttribute), true)
 			.OfType<MetadataTypeAttribute>()
 			.FirstOrDefault();
 
-			var modelProperties =
-			TypeDescriptor.GetProperties(metadataClassName != null ? metadataClassName.MetadataClassType : instance.GetType())
+			var metadataProperties =
+			TypeDescriptor.GetProperties(metadataAttribute != null ? metadataAttribute.MetadataClassType : instance.GetType())
 			.Cast<PropertyDescriptor>();
 
 			var instanceProperties = TypeDescriptor.GetProperties(instance.GetType()).Cast<PropertyDescriptor>();
@@ -26,7 +26,7 @@ namespace BrineRia.Model
 			// where meta-data has attributes on the prop
 			// and process all the attributes on a particular prop for validtion
 			// return the error
-			return from e in modelProperties
+			return from e in metadataProperties
 			.Join(instanceProperties, buddyProp => buddyProp.Name, modelProp => modelProp.Name, (buddyProp, modelProp) => new { buddyProp, modelProp })
 			from attribute in e.buddyProp.Attributes.OfType<ValidationAttribute>()
 			where !attribute.IsValid(e.modelProp.GetValue(instance))

@@ -4,13 +4,13 @@ namespace BrineRia.Model.Lotto.Extensions
     {
         public static string StatusToString(this BetDetail source)
         {
-            return (source.Status.HasValue)
-                ? (source.Status.Value) switch
+            return source.Status.HasValue
+                ? source.Status.Value switch
                 {
-                    2 => "Ganador",
-                    0 => "Anulada",
-                    1 => "Pendiente",
-                    3 => "Perdedor",
+                    (byte)Enumerations.BetItemStatus.Winner => "Ganador",
+                    (byte)Enumerations.BetItemStatus.Deleted => "Anulada",
+                    (byte)Enumerations.BetItemStatus.Pending => "Pendiente",
+                    (byte)Enumerations.BetItemStatus.Loser => "Perdedor",
                     _ => "Indefinido"
                 }
                 : "Indefinido";

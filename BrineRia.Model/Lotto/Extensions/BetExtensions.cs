@@ -4,8 +4,7 @@ namespace BrineRia.Model.Lotto.Extensions
     {
         public static string StatusToString(this Bet Source)
         {
-            const bool optionSelected = true;
-            var statuses = Enumerations.GetBetItemStatus(optionSelected);
+            var statuses = Enumerations.GetBetItemStatus(IncludeDeleted: true);
             return statuses.ContainsKey(Source.Status.ToString()) ? statuses[Source.Status.ToString()] : "Indefinido";
         }
 

@@ -51,7 +51,6 @@ namespace BrineRia.Model.Lotto.Extensions
         public static bool IsClosed(this Lottery Source)
         {
             var now = DateTime.Now.TimeOfDay;
-            var today = DateTime.Now.TimeOfDay;
             var fallback = now - new TimeSpan(10);
             var closeTime = DateTime.Now.DayOfWeek switch
             {
